@@ -22,6 +22,7 @@ public class StartAdmob : MonoBehaviour
     {
         GoogleMobileAd.Init();
         GoogleMobileAd.OnInterstitialClosed += LoadInterstitial;  // gán event load interstitial when user closed add
+        GoogleMobileAd.OnRewardedVideoAdClosed += ReLoadVideo;
         LoadInterstitial();
     }
     public void ShowInterstitial()
