@@ -7,7 +7,6 @@ public static class GoogleMobileAd
     public static Action OnInterstitialClosed, OnRewardedVideoAdClosed;
     public static void Init()
     {
-        Console.WriteLine("ads started");
     }
     public static void LoadInterstitialAd()
     {

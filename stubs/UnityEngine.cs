@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: only what the scripts call.
+// Stand-in for the Unity engine.
 using System.Collections.Generic;
 using System.Reflection;
 namespace UnityEngine
@@ -18,7 +18,7 @@ namespace UnityEngine
     public class GameObject : Object
     {
         static List<GameObject> made = new();
-        public string name;
+        string name;
         public bool activeSelf = true;
         public GameObject(string name)
         {
