@@ -4,6 +4,7 @@ using InitScriptName;
 public class StartAdmob : MonoBehaviour
 {
     public static StartAdmob current;
+    int videoId = -1;
     void Awake()
     {
         // A second instance destroys itself immediately, so only the first one stays as current.
@@ -42,6 +43,7 @@ public class StartAdmob : MonoBehaviour
     {
         // With no video ready, this call shows nothing and starts a load only if one isn't already
         // loading, so repeated taps don't stack requests.
+        videoId = ID;
         if (GoogleMobileAd.IsRewardedVideoReady)
             GoogleMobileAd.ShowRewardedVideo();
         else
@@ -51,6 +53,8 @@ public class StartAdmob : MonoBehaviour
     void ReLoadVideo()
     {
         GoogleMobileAd.LoadRewardedVideo();
+        VideoComplete(videoId);
+        videoId = -1;
     }
     public void VideoComplete(int itemId)
     {

@@ -37,11 +37,11 @@ public class AdTests
         Assert.Equal("interstitial shown,interstitial loaded,interstitial loaded,video shown,video loaded,video loaded,interstitial loaded,video loaded,", output.ToString().Replace(Environment.NewLine, ","));
     }
     [Fact]
-    public void VideoCompleteGrantsTheRewardOfItsId()
+    public void WatchedVideoGrantsTheRewardOfItsId()
     {
         var menu = GameObject.Find("MenuPreGameOver");
         foreach (var id in new[] { 0, 1, 7, 2 })
-            StartAdmob.current.VideoComplete(id);
+            StartAdmob.current.ShowVideo(id);
         Assert.Equal((20, 1, 3, GameState.WaitAfterClose, false), (InitScript.Instance.gems, InitScript.Instance.lives, mainscript.Instance.balls, GamePlay.Instance.GameStatus, menu.activeSelf));
     }
 }
